@@ -1,0 +1,12 @@
+namespace BeltaVik
+{
+    public partial class Teminat
+    {
+        public class KaskoTeminat
+        {
+            public KaskoTeminat()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BeltaVik
+{
+    public class HasarBilgileri
+    {
+        public HasarBilgileri()
+        {
+        }
+    }
+}

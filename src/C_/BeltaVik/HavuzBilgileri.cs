@@ -1,0 +1,9 @@
+namespace BeltaVik
+{
+    public class HavuzBilgileri
+    {
+        public HavuzBilgileri()
+        {
+        }
+    }
+}
